@@ -791,6 +791,13 @@ public GameObject Waku10;
     }
 
 //アイテム選択
+	public void SelectItem (int no) {
+		// Puts item no in hand: flag 10+no is set and the rest of flags 11 to 20 are cleared.
+		for (int i = 1; i <= 10; i++) {
+			SingletonMonoBehaviour<FlagManager>.Instance.flags [10 + i] = (i == no);
+		}
+	}
+
 	public void ITEM1_1 () {
 		// Item slots are 2500 units apart along x and run positive. For items 1 to 8, ITEMa_b sits
 		// at ((a-1)*3 + (b-1))*2500, so ITEM3_2 is (6+1)*2500 = 17500. Item 9 has five entries, so
