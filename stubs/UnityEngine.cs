@@ -47,7 +47,7 @@ namespace UnityEngine {
 			((GameObject) target).kept = true;
 		}
 		public static Object FindObjectOfType (Type type) {
-			return PlayerLoop.objects.Where (o => o).SelectMany (o => o.components).FirstOrDefault (c => c && type.IsInstanceOfType (c));
+			return PlayerLoop.objects.SelectMany (o => o.components).FirstOrDefault (c => c && type.IsInstanceOfType (c));
 		}
 	}
 
