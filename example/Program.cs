@@ -1,4 +1,4 @@
-// The start: does the engine's part for the game scripts. It builds the scenes as their Unity scenes
+// Does the engine's part for the game scripts: builds the scenes as their Unity scenes
 // would hold them (the art is blank), runs frames, and takes one typed tap a line from standard input.
 using System;
 using System.Collections.Generic;

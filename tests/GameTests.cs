@@ -9,7 +9,7 @@ using Xunit;
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 /// <summary>
-/// Plays through the start, example/: its scenes, its frames, its tap by name. Each test starts a new game.
+/// Plays through example/: its scenes, its frames, its tap by name. Each test starts a new game.
 /// </summary>
 public class GameTests {
 
@@ -55,8 +55,6 @@ public class GameTests {
 		Game.Wait (3);
 		Printed ();
 	}
-
-	// Jobs, one test each.
 
 	[Fact]
 	public void NetworkWarningFollowsTheNetworkEachFrame () {
@@ -218,8 +216,6 @@ public class GameTests {
 		Game.Wait (3.1f);
 		Assert.Equal (shown, Printed ());
 	}
-
-	// The rules the jobs rest on.
 
 	[Fact]
 	public void UseWithoutItsItemInHandPlaysItsFailureSoundAndChangesNothing () {
